@@ -35,6 +35,11 @@ namespace M_Model
         #endregion
         #region 构造函数
         /// <summary>
+        /// 初始化挂钩，由生成的另一部分类实现
+        /// </summary>
+        partial void InitializeBase(M_HookHotKey hookHotKey);
+
+        /// <summary>
         /// 构造函数
         /// </summary>
         /// <param name="keyByte">组键</param>
@@ -142,6 +147,11 @@ namespace M_Model
         #endregion
 
         /// <summary>
+        /// 初始化挂钩，由生成的另一部分类实现
+        /// </summary>
+        partial void InitializeBase(M_ClearTable clearTable);
+
+        /// <summary>
         /// 清理表格（M级）构造函数
         /// </summary>
         public M_ClearTable()
@@ -170,6 +180,11 @@ namespace M_Model
         /// 货物
         /// </summary>
         private M_Goods _goods;
+
+        /// <summary>
+        /// 初始化挂钩，由生成的另一部分类实现
+        /// </summary>
+        partial void InitializeBase(M_GoodManage goodManage);
 
         /// <summary>
         /// 构造函数
@@ -370,6 +385,11 @@ namespace M_Model
         }
 
         /// <summary>
+        /// 初始化挂钩，由生成的另一部分类实现
+        /// </summary>
+        partial void InitializeBase(M_Goods goods);
+
+        /// <summary>
         /// 构造函数
         /// </summary>
         public M_Goods()
@@ -390,6 +410,30 @@ namespace M_Model
         protected M_Goods(string goodsCode, string goodsName, string goodsPrice, string merNo, string merName, string createTime, string updateTime)
             : this(goodsCode, goodsName, goodsPrice, 1, merNo, merName, createTime, updateTime)
         {
+        }
+
+        /// <summary>
+        /// Goods构造函数，支持所有属性及数量
+        /// </summary>
+        /// <param name="goodsCode">条形码</param>
+        /// <param name="goodsName">商品名</param>
+        /// <param name="goodsPrice">商品价格</param>
+        /// <param name="goodsCount">商品数量</param>
+        /// <param name="merNo">商店号</param>
+        /// <param name="merName">商店名</param>
+        /// <param name="createTime">创建时间</param>
+        /// <param name="updateTime">更新时间</param>
+        protected M_Goods(string goodsCode, string goodsName, string goodsPrice, int goodsCount, string merNo, string merName, string createTime, string updateTime)
+            : this()
+        {
+            this.goodsCode = goodsCode;
+            this.goodsName = goodsName;
+            this.goodsPrice = goodsPrice;
+            this.goodsCount = goodsCount;
+            this.merNo = merNo;
+            this.merName = merName;
+            this.createTime = createTime;
+            this.updateTime = updateTime;
         }
 
         /// <summary>
@@ -454,6 +498,10 @@ public    partial class M_FormInfo
             set { _indexZ = value; }
         }
         #endregion
+        /// <summary>
+        /// 初始化挂钩，由生成的另一部分类实现
+        /// </summary>
+        partial void InitializeBase(M_FormInfo formInfo);
         #region 构造函数
         /// <summary>
         /// 构造函数
