@@ -229,6 +229,7 @@ namespace M_Model
     /// <summary>
     /// M级别货物
     /// </summary>
+    [System.Serializable]
     public partial class M_Goods
     {
         /// <summary>
@@ -461,7 +462,7 @@ namespace M_Model
         /// <returns></returns>
         public override string ToString()
         {
-            return string.Format("", goodsCode, goodsName);
+            return string.Format("{0} | {1}", goodsCode, goodsName);
         }
     }
 

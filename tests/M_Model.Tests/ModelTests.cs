@@ -102,6 +102,44 @@ namespace M_Model.Tests
         }
 
         [Fact]
+        public void GoodsCopyCompareAndShow()
+        {
+            var goods = new M_Goods { goodsCode = "6901234567892", goodsName = "矿泉水", goodsPrice = "2.00", goodsCount = 3, merNo = "M01", merName = "一号店", createTime = "2026-12-01", updateTime = "2026-12-02" };
+
+            var copy = goods.Copy();
+
+            Assert.Equal("6901234567892", copy.goodsCode);
+            Assert.Equal("矿泉水", copy.goodsName);
+            Assert.Equal("2.00", copy.goodsPrice);
+            Assert.Equal(1, copy.goodsCount);
+            Assert.Equal("M01", copy.merNo);
+            Assert.Equal("一号店", copy.merName);
+            Assert.Equal("2026-12-01", copy.createTime);
+            Assert.Equal("2026-12-02", copy.updateTime);
+            Assert.True(goods.Equ(copy));
+            Assert.False(goods.Equ(new M_Goods { goodsCode = "6901234567893" }));
+            Assert.Equal("6901234567892 | 矿泉水", goods.ToString());
+        }
+
+        [Fact]
+        public void PayInfoWithGoodsSurvivesSerialization()
+        {
+            var info = new M_PayInfo { PayName = "支付宝", Money = 11.50m, OrderNumber = "NO20261211001" };
+            info.goodsDetail = new List<M_Goods>
+            {
+                new M_Goods { goodsCode = "6901234567892", goodsName = "矿泉水" },
+                new M_Goods { goodsCode = "6901234567908", goodsName = "面包" }
+            };
+
+            var copy = RoundTrip(info);
+
+            Assert.Equal(PayType.Zhifubao, copy.PayType);
+            Assert.Equal(11.50m, copy.Money);
+            Assert.Equal("NO20261211001", copy.OrderNumber);
+            Assert.Equal(new[] { "6901234567892 | 矿泉水", "6901234567908 | 面包" }, copy.goodsDetail.ConvertAll(g => g.ToString()));
+        }
+
+        [Fact]
         public void IPAdressShowsIpAndPlace()
         {
             var ip = new M_IPAdress { Ip = "203.0.113.7", Province = "广东", City = "深圳", Area = "南山" };
