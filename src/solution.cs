@@ -443,7 +443,7 @@ namespace M_Model
         /// <returns>克隆的对象</returns>
         public M_Goods Copy()
         {
-            return new M_Goods(goodsCode, goodsName, goodsPrice, merNo, merName, createTime, updateTime);
+            return new M_Goods(goodsCode, goodsName, goodsPrice, goodsCount, merNo, merName, createTime, updateTime);
         }
 
         /// <summary>

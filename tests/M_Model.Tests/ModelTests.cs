@@ -111,7 +111,7 @@ namespace M_Model.Tests
             Assert.Equal("6901234567892", copy.goodsCode);
             Assert.Equal("矿泉水", copy.goodsName);
             Assert.Equal("2.00", copy.goodsPrice);
-            Assert.Equal(1, copy.goodsCount);
+            Assert.Equal(3, copy.goodsCount);
             Assert.Equal("M01", copy.merNo);
             Assert.Equal("一号店", copy.merName);
             Assert.Equal("2026-12-01", copy.createTime);
