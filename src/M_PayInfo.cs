@@ -98,7 +98,7 @@ namespace M_Model
 
         public M_PayInfo()
         {
-            money = new decimal(0, 0, 0, false, 2);
+            money = 0.00m;
             payCode = "";
             payName = "微信付款";
             fileName = "";
