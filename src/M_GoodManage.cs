@@ -22,12 +22,12 @@ namespace M_Model
         /// <summary>
         /// 构造函数
         /// </summary>
-        /// <param name="_M_goods">M_Goods货物对象</param>
-        public M_GoodManage(M_Goods _M_goods)
+        /// <param name="goods">M_Goods货物对象</param>
+        public M_GoodManage(M_Goods goods)
         {
             InitializeBase(this);
             Tick = System.Environment.TickCount;
-            M_goods = _M_goods;
+            M_goods = goods;
         }
         #region 属性
         /// <summary>
