@@ -105,10 +105,9 @@ namespace M_Model
         {
             _index = 1;
             _timeSpan = 100;
-            M_HotKey t = new M_HotKey();
-            t.KeyModifier = KeyModifiers.None;
-            t.Key = System.Windows.Forms.Keys.None;
-            _keyGroup = t;
+            _keyGroup = new M_HotKey();
+            _keyGroup.KeyModifier = KeyModifiers.None;
+            _keyGroup.Key = System.Windows.Forms.Keys.None;
             _enableHuitian = true;
             InitializeBase(this);
         }
