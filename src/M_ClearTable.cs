@@ -24,7 +24,7 @@ namespace M_Model
         /// <summary>
         /// 鼠标点击位置
         /// </summary>
-        private System.Nullable<System.Drawing.Point> _location;
+        private System.Drawing.Point? _location;
         /// <summary>
         /// 加步长
         /// </summary>
@@ -70,7 +70,7 @@ namespace M_Model
         /// <summary>
         /// 清理位置
         /// </summary>
-        public System.Nullable<System.Drawing.Point> Location
+        public System.Drawing.Point? Location
         {
             get { return _location; }
             set { _location = value; }
